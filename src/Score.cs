@@ -1,0 +1,1 @@
+using UnityEngine; using System.Collections; using UnityEngine.UI; public class Score : MonoBehaviour { public Transform player; public Text st; void Update() { st.text = ((-player.position.x) / 25f).ToString("0"); } }
